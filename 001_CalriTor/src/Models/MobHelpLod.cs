@@ -1,0 +1,16 @@
+using CalriTor.Attributes;
+
+namespace CalriTor.Models
+{
+    /// <summary>
+    /// Record layout is two ints, identical to NpcHelpLod.
+    /// </summary>
+    public class MobHelpLod : BaseLod
+    {
+        [LodInt]
+        public int Index { get; set; }
+
+        [LodInt]
+        public int ZoneNum { get; set; }
+    }
+}
