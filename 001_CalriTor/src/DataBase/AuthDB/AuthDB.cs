@@ -84,6 +84,8 @@ namespace CalriTor.DataBase.AuthDB
 			: base(configuration)
 		{
 		}
+
+		ITable<T> GetTable<T>() where T : class => DataExtensions.GetTable<T>(this);
 	}
 	[Table("age_iteminsert_txnlog")]
 	public class age_iteminsert_txnlog

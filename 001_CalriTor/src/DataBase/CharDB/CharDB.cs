@@ -314,5 +314,7 @@ namespace  CalriTor.DataBase.CharDB
         /// built.
         /// </summary>
         public CharDB(string configuration) : base(configuration) {}
+
+        ITable<T> GetTable<T>() where T : class => DataExtensions.GetTable<T>(this);
     }
 }

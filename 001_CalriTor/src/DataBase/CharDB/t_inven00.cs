@@ -1,6 +1,4 @@
 using System;
-using CalriTor.DataBase.BaseDB;
-using CalriTor.DataBase.GameDB;
 using LinqToDB;
 using LinqToDB.Mapping;
 

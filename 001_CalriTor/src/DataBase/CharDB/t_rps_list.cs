@@ -49,7 +49,7 @@ namespace CalriTor.DataBase.CharDB
         /// probability row always exists, so it can use an inner join; a list row without one drops
         /// out of such queries.
         /// </summary>
-        [global::LinqToDB.Mapping.AssociationAttribute(ThisKey="a_index", OtherKey="a_system_idx", CanBeNull=false, KeyName="t_rps_list_ibfk_1")]
+        [global::LinqToDB.Mapping.AssociationAttribute(ThisKey="a_index", OtherKey="a_system_idx", CanBeNull=false)]
         public t_rps_prob trpslistibfk1
         {
             get

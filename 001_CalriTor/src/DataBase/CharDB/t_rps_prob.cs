@@ -86,7 +86,7 @@ namespace CalriTor.DataBase.CharDB
         /// Back side of the list association. CanBeNull=true, so loading through it uses an outer
         /// join and can yield null.
         /// </summary>
-        [global::LinqToDB.Mapping.AssociationAttribute(ThisKey="a_system_idx", OtherKey="a_index", CanBeNull=true, IsBackReference=true)]
+        [global::LinqToDB.Mapping.AssociationAttribute(ThisKey="a_system_idx", OtherKey="a_index", CanBeNull=true)]
         public t_rps_list trpslistibfk1
         {
             get

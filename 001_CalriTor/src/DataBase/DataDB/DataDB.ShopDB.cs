@@ -7,7 +7,6 @@ namespace CalriTor.DataBase.DataDB
 	using LinqToDB.Common;
 	using LinqToDB.Expressions;
 	using LinqToDB.Data;
-	using LinqToDB.SqlProvider;
 	using LinqToDB.DataProvider;
 
 	/// <summary>
