@@ -126,6 +126,11 @@ namespace CalriTor.IO
                             ((LodStringAttribute)lodAttribute)._enc = Encoding.GetEncoding("windows-1251");
                         lodAttribute.WriteValue(bw, property.GetValue(lod, null));
                     }
+
+                    // The 32-bit value ReadLod consumes after each moon stone record. The model
+                    // keeps none, so 0 is written.
+                    if (t == typeof(MoonStoneLod))
+                        bw.Write(0);
                 }
             }
 
@@ -237,7 +242,7 @@ namespace CalriTor.IO
                         break;
 
                     case LodFile.BIGPET:
-                        result.Add(fileType, new List<BaseLod>(ReadLod<BigpetEv>(fileInfo.FullName)));
+                        result.Add(fileType, new List<BaseLod>(ReadLod<BigpetLod>(fileInfo.FullName)));
                         break;
 
                     case LodFile.ZONEFLAG:

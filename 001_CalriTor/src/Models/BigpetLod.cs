@@ -274,14 +274,13 @@ namespace CalriTor.Models
             set { _flag = value; }
         }
         
-        private BigpetEv _evs;
+        private BigpetEv[] _evs;
         /// <summary>
-        /// Declared as a single BigpetEv, yet the attribute gives a count of 4, so the reader is
-        /// told four BigpetEv structures sit here in a row. At four ints each that is 16 ints
-        /// between Flag and MaxAccParam1.
+        /// Four BigpetEv structures in a row. At four ints each that is 16 ints between Flag and
+        /// MaxAccParam1.
         /// </summary>
         [LodStruct(4, typeof(BigpetEv))]
-        public BigpetEv Evs
+        public BigpetEv[] Evs
         {
             get { return _evs; }
             set { _evs = value; }

@@ -3,130 +3,129 @@ using CalriTor.Attributes;
 namespace CalriTor.Models
 {
     /// <summary>
-    /// This class uses public fields rather than properties, unlike most models here; the
-    /// declaration order still defines the layout.
+    /// The declaration order of the properties defines the layout.
     /// </summary>
     public class QuestAllLod : BaseLod
     {
         [LodInt]
-        public int Index;
+        public int Index { get; set; }
 
         [LodInt]
-        public int Type1;
+        public int Type1 { get; set; }
 
         [LodInt]
-        public int Type2;
+        public int Type2 { get; set; }
 
         [LodInt]
-        public int StartType;
+        public int StartType { get; set; }
 
         [LodInt]
-        public int StartNpc;
+        public int StartNpc { get; set; }
 
         [LodInt]
-        public int PrizeNpc;
+        public int PrizeNpc { get; set; }
 
         [LodInt]
-        public int PrequestNum;
+        public int PrequestNum { get; set; }
 
         [LodInt]
-        public int StartNpcZoneNum;
+        public int StartNpcZoneNum { get; set; }
 
         [LodInt]
-        public int PrizeNpcZoneNum;
+        public int PrizeNpcZoneNum { get; set; }
 
         [LodInt]
-        public int NeedExp;
+        public int NeedExp { get; set; }
 
         [LodInt]
-        public int NeedMinLevel;
+        public int NeedMinLevel { get; set; }
 
         [LodInt]
-        public int NeedMaxLevel;
+        public int NeedMaxLevel { get; set; }
 
         [LodInt]
-        public int NeedJob;
+        public int NeedJob { get; set; }
 
         [LodInt]
-        public int NeedMinPinalty;
+        public int NeedMinPinalty { get; set; }
 
         [LodInt]
-        public int NeedMaxPinalty;
+        public int NeedMaxPinalty { get; set; }
 
         /// <summary>
         /// NeedItemsIdx and NeedItemsCount are parallel five-element arrays that pair by position.
         /// </summary>
         [LodIntArray(5)]
-        public int[] NeedItemsIdx;
+        public int[] NeedItemsIdx { get; set; }
 
         [LodIntArray(5)]
-        public int[] NeedItemsCount;
+        public int[] NeedItemsCount { get; set; }
 
         [LodInt]
-        public int NeedRvRType;
+        public int NeedRvRType { get; set; }
 
         [LodInt]
-        public int NeedRvrGrade;
+        public int NeedRvrGrade { get; set; }
 
         /// <summary>
         /// Three condition slots: type, index and num line up by position.
         /// </summary>
         [LodIntArray(3)]
-        public int[] ConditionType;
+        public int[] ConditionType { get; set; }
 
         [LodIntArray(3)]
-        public int[] ConditionIndex;
+        public int[] ConditionIndex { get; set; }
 
         [LodIntArray(3)]
-        public int[] ConditionNum;
+        public int[] ConditionNum { get; set; }
 
         /// <summary>
         /// Each ConditionData array holds four ints; three such arrays follow.
         /// </summary>
         [LodIntArray(4)]
-        public int[] ConditionData0;
+        public int[] ConditionData0 { get; set; }
 
         [LodIntArray(4)]
-        public int[] ConditionData1;
+        public int[] ConditionData1 { get; set; }
 
         [LodIntArray(4)]
-        public int[] ConditionData2;
+        public int[] ConditionData2 { get; set; }
 
         [LodIntArray(5)]
-        public int[] PrizeType;
+        public int[] PrizeType { get; set; }
 
         [LodIntArray(5)]
-        public int[] PrizeIndex;
+        public int[] PrizeIndex { get; set; }
 
         /// <summary>
         /// Stored as 64-bit values, unlike the other prize arrays, so each entry takes eight bytes.
         /// </summary>
         [LodLongArray(5)]
-        public long[] PrizeData;
+        public long[] PrizeData { get; set; }
 
         [LodInt]
-        public int OptionPrize;
+        public int OptionPrize { get; set; }
 
         /// <summary>
         /// Four parallel seven-element arrays line up by position.
         /// </summary>
         [LodIntArray(7)]
-        public int[] OptionPrizeType;
+        public int[] OptionPrizeType { get; set; }
 
         [LodIntArray(7)]
-        public int[] OptionPrizeIndex;
+        public int[] OptionPrizeIndex { get; set; }
 
         [LodIntArray(7)]
-        public int[] OptionPrizeData;
+        public int[] OptionPrizeData { get; set; }
 
         [LodIntArray(7)]
-        public int[] OptionPrizePlus;
+        public int[] OptionPrizePlus { get; set; }
 
         [LodInt]
-        public int PartyScale;
+        public int PartyScale { get; set; }
 
         [LodInt]
-        public int OnlyOptionPrize;
+        public int OnlyOptionPrize { get; set; }
 
     }
 }

@@ -3,18 +3,18 @@ using CalriTor.Attributes;
 namespace CalriTor.Models
 {
     /// <summary>
-    /// Fields and properties are mixed here; declaration order still sets the layout.
+    /// Declaration order of the properties sets the layout.
     /// </summary>
     public class SetItemLod : BaseLod
     {
         [LodInt]
-        public int Index;
+        public int Index { get; set; }
 
         [LodInt]
-        public int Job;
+        public int Job { get; set; }
 
         [LodInt]
-        public int OptCount;
+        public int OptCount { get; set; }
 
         /// <summary>
         /// Twelve item slots, but the wear and option arrays hold eleven entries each.

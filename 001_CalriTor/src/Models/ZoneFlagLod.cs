@@ -5,10 +5,10 @@ namespace CalriTor.Models
     public class ZoneFlagLod : BaseLod
     {
         /// <summary>
-        /// Public fields rather than properties; their order still sets the row layout.
+        /// The order of the properties sets the row layout.
         /// </summary>
-        [LodInt] public int NpcId;
-        [LodLong] public long Flag;
-        [LodLong] public long ExtraFlag;
+        [LodInt] public int NpcId { get; set; }
+        [LodLong] public long Flag { get; set; }
+        [LodLong] public long ExtraFlag { get; set; }
     }
 }
