@@ -179,8 +179,8 @@ namespace R_AffinityEditor
 		}
 
 		/// <summary>
-		/// Shows the NPC rows of the selected faction whatever the Type is, so on load other kinds
-		/// appear under columns that belong to a different layout.
+		/// Shows the selected faction's rows of the kind Detail chose, with the columns and values
+		/// the add handler shows for that kind.
 		/// </summary>
 		private void UpdateListView()
 		{
@@ -190,17 +190,28 @@ namespace R_AffinityEditor
 				bool flag = current.ID != this.ID;
 				if (!flag)
 				{
-					using (System.Collections.Generic.List<TAffinity_NPC>.Enumerator enumerator2 = current.NPC.GetEnumerator())
+					switch (this.Type)
 					{
-						while (enumerator2.MoveNext())
-						{
-							TAffinity_NPC current2 = enumerator2.Current;
-							ListViewItem listViewItem = new ListViewItem();
-							listViewItem.Text = current2.NPC_ID.ToString();
-							listViewItem.SubItems.Add(current2.flag.ToString());
-							listViewItem.SubItems.Add(current2.A_string.ToString());
-							this.L_Table.Items.Add(listViewItem);
-						}
+					case DopInfoAdd.TypeTable.T_NPC:
+						foreach (TAffinity_NPC current2 in current.NPC)
+							this.L_Table.Items.Add(new ListViewItem(new string[] { current2.NPC_ID.ToString(), current2.flag.ToString(), current2.A_string.ToString() }));
+						break;
+					case DopInfoAdd.TypeTable.T_Reward:
+						foreach (TAffinity_RewardItem current3 in current.Reward)
+							this.L_Table.Items.Add(new ListViewItem(new string[] { current3.itemidx.ToString(), current3.allow_point.ToString() }));
+						break;
+					case DopInfoAdd.TypeTable.T_Monster:
+						foreach (TAffinity_Work current4 in current.Monster0)
+							this.L_Table.Items.Add(new ListViewItem(new string[] { current4.TypeIdx.ToString(), current4.Value.ToString(), current4.a_id.ToString(), current4.a_row.ToString(), current4.a_col.ToString() }));
+						break;
+					case DopInfoAdd.TypeTable.T_Item:
+						foreach (TAffinity_Work current5 in current.LItem)
+							this.L_Table.Items.Add(new ListViewItem(new string[] { current5.TypeIdx.ToString(), current5.Value.ToString() }));
+						break;
+					case DopInfoAdd.TypeTable.T_Quest:
+						foreach (TAffinity_Work current6 in current.WorkQuest)
+							this.L_Table.Items.Add(new ListViewItem(new string[] { current6.TypeIdx.ToString(), current6.Value.ToString() }));
+						break;
 					}
 					// IDs are treated as unique, so the search stops at the first faction whose ID
 					// matches.
