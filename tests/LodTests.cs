@@ -99,7 +99,11 @@ namespace Tests
         [Fact]
         public void EveryTableInAFolderLoadsBackUnderItsKind()
         {
-            string dir = NewFolder();
+            // Left in the test output for the README's example run.
+            string dir = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "sample-lods");
+            if (Directory.Exists(dir))
+                Directory.Delete(dir, true);
+            Directory.CreateDirectory(dir);
             var written = new Dictionary<LodFile, IList>();
             foreach (var model in Models)
             {

@@ -54,7 +54,8 @@ namespace Tests
         [Fact]
         public void FolderOfStringTablesReadsBackUnderEachKind()
         {
-            string dir = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString());
+            // Left in the test output for the README's example run.
+            string dir = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "sample-strs");
             var tables = Enum.GetValues(typeof(StrFileType)).Cast<StrFileType>().ToDictionary(t => t, Rows);
 
             StrLoader.WriteStrings(dir, tables);
