@@ -74,6 +74,8 @@ namespace Tests
         public void OpenListsTheFactionsAndRemembersThePaths()
         {
             this.Open();
+            // A second open lists the table once, not after what is already loaded.
+            this.Open();
 
             Assert.Equal(new[] { "1    - Альфа", "2    - Бета" }, this.Lines());
             using (var next = new MainForm())
@@ -106,7 +108,7 @@ namespace Tests
         }
 
         [Theory]
-        [InlineData(DopInfoAdd.TypeTable.T_NPC, new[] { "100", "1", "101" }, new[] { "7", "8", "9" })]
+        [InlineData(DopInfoAdd.TypeTable.T_NPC, new[] { "100", "1", "101" }, new[] { "7", "300", "9" })]
         [InlineData(DopInfoAdd.TypeTable.T_Item, new[] { "200", "201" }, new[] { "7", "8" })]
         [InlineData(DopInfoAdd.TypeTable.T_Monster, new[] { "300", "301", "302", "303", "304" }, new[] { "7", "8", "9", "10", "11" })]
         [InlineData(DopInfoAdd.TypeTable.T_Quest, new[] { "400", "401" }, new[] { "7", "8" })]
@@ -120,8 +122,9 @@ namespace Tests
                 dialog.Show();
                 Assert.Equal(new[] { existing }, Rows(dialog));
 
-                // An empty box adds nothing.
+                // An empty box adds nothing, and the rows stay listed.
                 Click(dialog, "button1");
+                Assert.Equal(new[] { existing }, Rows(dialog));
                 for (int i = 0; i < typed.Length; i++)
                     dialog.Controls["textBox" + (i + 1)].Text = typed[i];
                 Click(dialog, "button1");
@@ -138,22 +141,22 @@ namespace Tests
         {
             this.Open();
             Click(this.main, "B_Add");
-            using (var dialog = new DopInfoAdd())
-            {
-                dialog.Detail(DopInfoAdd.TypeTable.T_Monster, 3, (ListView)this.main.Controls["L_Affinity"]);
-                dialog.Show();
-                for (int i = 1; i <= 5; i++)
-                    dialog.Controls["textBox" + i].Text = (60 + i).ToString();
-                Click(dialog, "button1");
-            }
+            foreach (var kind in new[] { DopInfoAdd.TypeTable.T_Monster, DopInfoAdd.TypeTable.T_NPC })
+                using (var dialog = new DopInfoAdd())
+                {
+                    dialog.Detail(kind, 3, (ListView)this.main.Controls["L_Affinity"]);
+                    dialog.Show();
+                    for (int i = 1; i <= 5; i++)
+                        dialog.Controls["textBox" + i].Text = (150 * i).ToString();
+                    Click(dialog, "button1");
+                }
             Click(this.main, "B_Save");
-            FileMenager.LAffinity.Clear();
-            FileMenager.LAffinitySTR.Clear();
 
             this.Open();
 
             Assert.Equal(new[] { "1    - Альфа", "2    - Бета", "3    - Бета" }, this.Lines());
-            Assert.Equal(new[] { 61, 62, 63, 64, 65 }, FileMenager.LAffinity[2].Monster0.SelectMany(w => new[] { w.TypeIdx, w.Value, w.a_id, w.a_row, w.a_col }));
+            Assert.Equal(new[] { 150, 300, 450, 600, 750 }, FileMenager.LAffinity[2].Monster0.SelectMany(w => new[] { w.TypeIdx, w.Value, w.a_id, w.a_row, w.a_col }));
+            Assert.Equal(new[] { 150, 300, 450 }, FileMenager.LAffinity[2].NPC.SelectMany(n => new[] { n.NPC_ID, n.flag, n.A_string }));
             Assert.Equal(new[] { 100, 1, 101 }, FileMenager.LAffinity[0].NPC.SelectMany(n => new[] { n.NPC_ID, n.flag, n.A_string }));
             Assert.Equal(new[] { 501 }, FileMenager.LAffinity[0].Reward.Select(r => r.allow_point));
             Assert.Equal(12, FileMenager.LAffinity[1].TextureCol);

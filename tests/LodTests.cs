@@ -87,7 +87,8 @@ namespace Tests
         private static readonly Dictionary<LodFile, Type> Models = new Dictionary<LodFile, Type>
         {
             { LodFile.ACTIONS, typeof(ActionLod) }, { LodFile.AFFINITY, typeof(AffinityLod) }, { LodFile.BIGPET, typeof(BigpetLod) },
-            { LodFile.COMBO, typeof(ComboLod) }, { LodFile.ITEM_EXCHANGE, typeof(ItemExchangeLod) }, { LodFile.ITEMALL, typeof(ItemAllLod) },
+            { LodFile.CATALOG, typeof(CatalogLod) }, { LodFile.COMBO, typeof(ComboLod) }, { LodFile.ITEM_EXCHANGE, typeof(ItemExchangeLod) },
+            { LodFile.ITEMALL, typeof(ItemAllLod) }, { LodFile.NOTICE, typeof(NoticeLod) },
             { LodFile.ITEMCOLLECTION, typeof(ItemCollectionLod) }, { LodFile.ITEMFORTUNE, typeof(ItemFortuneLod) },
             { LodFile.JEWELCOMPOS, typeof(JewelComposLod) }, { LodFile.MOBALL, typeof(MobAllLod) }, { LodFile.MOBHELP, typeof(MobHelpLod) },
             { LodFile.MOONSTONE, typeof(MoonStoneLod) }, { LodFile.NPCHELP, typeof(NpcHelpLod) }, { LodFile.OPTION, typeof(OptionLod) },
@@ -124,19 +125,6 @@ namespace Tests
                 for (int i = 0; i < kind.Value.Count; i++)
                     AssertSame(kind.Value[i], loaded[kind.Key][i]);
             }
-        }
-
-        [Theory]
-        [InlineData(typeof(CatalogLod))]
-        [InlineData(typeof(NoticeLod))]
-        public void TablesWithoutAFolderLoaderReadBackAsWritten(Type type)
-        {
-            string path = Path.GetTempFileName();
-            IList records = Records(type, 2);
-            Save(type, path, records);
-            IList read = (IList)typeof(LodReader).GetMethod("ReadLod").MakeGenericMethod(type).Invoke(null, new object[] { path });
-            Assert.Equal(2, read.Count);
-            AssertSame(records[1], read[1]);
         }
 
         [Fact]

@@ -229,16 +229,12 @@ namespace R_AffinityEditor
 			switch (this.Type)
 			{
 			case DopInfoAdd.TypeTable.T_NPC:
-				// The list is cleared before validation, so an empty box leaves the table blank
-				// until the next successful add.
-				this.L_Table.Items.Clear();
 				if (!string.IsNullOrEmpty(this.textBox1.Text) && !string.IsNullOrEmpty(this.textBox2.Text) && !string.IsNullOrEmpty(this.textBox3.Text))
 				{
+					this.L_Table.Items.Clear();
 					TAffinity_NPC tAffinity_NPC = new TAffinity_NPC();
 					tAffinity_NPC.NPC_ID = System.Convert.ToInt32(this.textBox1.Text);
-					// Convert.ToByte accepts only 0 to 255, while the loader reads this field as a
-					// full Int32, so a larger flag that was loaded cannot be typed in again.
-					tAffinity_NPC.flag = System.Convert.ToByte(this.textBox2.Text);
+					tAffinity_NPC.flag = System.Convert.ToInt32(this.textBox2.Text);
 					tAffinity_NPC.A_string = System.Convert.ToInt32(this.textBox3.Text);
 					using (System.Collections.Generic.List<TAffinity>.Enumerator enumerator = FileMenager.LAffinity.GetEnumerator())
 					{
@@ -279,9 +275,9 @@ namespace R_AffinityEditor
 				}
 				break;
 			case DopInfoAdd.TypeTable.T_Reward:
-				this.L_Table.Items.Clear();
 				if (!string.IsNullOrEmpty(this.textBox1.Text) && !string.IsNullOrEmpty(this.textBox2.Text))
 				{
+					this.L_Table.Items.Clear();
 					TAffinity_RewardItem tAffinity_RewardItem = new TAffinity_RewardItem();
 					tAffinity_RewardItem.itemidx = System.Convert.ToInt32(this.textBox1.Text);
 					tAffinity_RewardItem.allow_point = System.Convert.ToInt32(this.textBox2.Text);
@@ -317,9 +313,9 @@ namespace R_AffinityEditor
 				}
 				break;
 			case DopInfoAdd.TypeTable.T_Monster:
-				this.L_Table.Items.Clear();
 				if (!string.IsNullOrEmpty(this.textBox1.Text) && !string.IsNullOrEmpty(this.textBox2.Text) && !string.IsNullOrEmpty(this.textBox3.Text) && !string.IsNullOrEmpty(this.textBox4.Text) && !string.IsNullOrEmpty(this.textBox5.Text))
 				{
+					this.L_Table.Items.Clear();
 					TAffinity_Work tAffinity_Work = new TAffinity_Work();
 					tAffinity_Work.TypeIdx = System.Convert.ToInt32(this.textBox1.Text);
 					tAffinity_Work.Value = System.Convert.ToInt32(this.textBox2.Text);
@@ -366,9 +362,9 @@ namespace R_AffinityEditor
 				}
 				break;
 			case DopInfoAdd.TypeTable.T_Item:
-				this.L_Table.Items.Clear();
 				if (!string.IsNullOrEmpty(this.textBox1.Text) && !string.IsNullOrEmpty(this.textBox2.Text))
 				{
+					this.L_Table.Items.Clear();
 					TAffinity_Work tAffinity_Work2 = new TAffinity_Work();
 					tAffinity_Work2.TypeIdx = System.Convert.ToInt32(this.textBox1.Text);
 					tAffinity_Work2.Value = System.Convert.ToInt32(this.textBox2.Text);
@@ -404,9 +400,9 @@ namespace R_AffinityEditor
 				}
 				break;
 			case DopInfoAdd.TypeTable.T_Quest:
-				this.L_Table.Items.Clear();
 				if (!string.IsNullOrEmpty(this.textBox1.Text) && !string.IsNullOrEmpty(this.textBox2.Text))
 				{
+					this.L_Table.Items.Clear();
 					TAffinity_Work tAffinity_Work3 = new TAffinity_Work();
 					tAffinity_Work3.TypeIdx = System.Convert.ToInt32(this.textBox1.Text);
 					tAffinity_Work3.Value = System.Convert.ToInt32(this.textBox2.Text);

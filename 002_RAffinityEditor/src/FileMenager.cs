@@ -13,8 +13,7 @@ namespace R_AffinityEditor
 	public class FileMenager
 	{
 		/// <summary>
-		/// Static and never cleared, so opening a second file adds its factions after the ones
-		/// already loaded.
+		/// Static; OpenFile empties both lists before it reads a table.
 		/// </summary>
 		public static List<TAffinity> LAffinity = new List<TAffinity>();
 
@@ -32,6 +31,8 @@ namespace R_AffinityEditor
 			{
 				using (System.IO.BinaryReader binaryReader = new System.IO.BinaryReader(System.IO.File.Open(name, System.IO.FileMode.Open)))
 				{
+					FileMenager.LAffinity.Clear();
+					FileMenager.LAffinitySTR.Clear();
 					// The leading count is skipped; records are read until the end of the stream,
 					// so a truncated record throws and is lost without any message.
 					binaryReader.ReadInt32();

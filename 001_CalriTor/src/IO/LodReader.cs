@@ -253,8 +253,15 @@ namespace CalriTor.IO
                         result.Add(fileType, new List<BaseLod>(ReadLod<MoonStoneLod>(fileInfo.FullName)));
                         break;
 
-                    // Kinds with a file name but no reader, such as CATALOG, NOTICE and SMC, are
-                    // reported and left out of the result.
+                    case LodFile.CATALOG:
+                        result.Add(fileType, new List<BaseLod>(ReadLod<CatalogLod>(fileInfo.FullName)));
+                        break;
+
+                    case LodFile.NOTICE:
+                        result.Add(fileType, new List<BaseLod>(ReadLod<NoticeLod>(fileInfo.FullName)));
+                        break;
+
+                    // SMC has a file name but no model: it is reported and left out of the result.
                     default:
                         Console.WriteLine("Don't find loader for {0}", fileType);
                         break;
