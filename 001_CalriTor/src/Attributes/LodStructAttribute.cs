@@ -65,7 +65,7 @@ namespace CalriTor.Attributes
 					if (attribute is LodStringAttribute)
 						((LodStringAttribute)attribute)._enc = Encoding.GetEncoding("windows-1251");
 					else if (attribute is LodStructAttribute)
-						((LodStructAttribute)attribute)._type = property.PropertyType;
+						((LodStructAttribute)attribute)._type = property.PropertyType.GetElementType();
 					attribute.WriteValue(bw, property.GetValue(item, null));
 				}
 			}
