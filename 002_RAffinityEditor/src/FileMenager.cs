@@ -20,12 +20,14 @@ namespace R_AffinityEditor
 		public static List<TAffinity_STR> LAffinitySTR = new List<TAffinity_STR>();
 
 		/// <summary>
-		/// Reads the faction table and then the names file, and saves both paths. Any read error is
-		/// swallowed and the list is returned as it was filled up to that point.
+		/// Reads the faction table and then the names file, and saves both paths. On a read error a
+		/// message is shown, the entries added by this call are removed, and the list is returned.
 		/// </summary>
 		public static List<TAffinity> OpenFile(string name, string namestr)
 		{
 			List<TAffinity> result;
+			int startCount = FileMenager.LAffinity.Count;
+			int startCountSTR = FileMenager.LAffinitySTR.Count;
 
 			try
 			{
@@ -33,8 +35,9 @@ namespace R_AffinityEditor
 				{
 					FileMenager.LAffinity.Clear();
 					FileMenager.LAffinitySTR.Clear();
+					startCount = startCountSTR = 0;
 					// The leading count is skipped; records are read until the end of the stream,
-					// so a truncated record throws and is lost without any message.
+					// so a truncated record throws, leaves both lists empty and shows a message.
 					binaryReader.ReadInt32();
 					while (binaryReader.BaseStream.Position < binaryReader.BaseStream.Length)
 					{
@@ -118,6 +121,9 @@ namespace R_AffinityEditor
 			}
 			catch (System.Exception)
 			{
+				FileMenager.LAffinity.RemoveRange(startCount, FileMenager.LAffinity.Count - startCount);
+				FileMenager.LAffinitySTR.RemoveRange(startCountSTR, FileMenager.LAffinitySTR.Count - startCountSTR);
+				MessageBox.Show("Impossible d'ouvrir le fichier fractions", "Error");
 			}
 			result = FileMenager.LAffinity;
 			return result;
