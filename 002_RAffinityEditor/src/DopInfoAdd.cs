@@ -187,8 +187,7 @@ namespace R_AffinityEditor
 			this.L_Table.Items.Clear();
 			foreach (TAffinity current in FileMenager.LAffinity)
 			{
-				bool flag = current.ID != this.ID;
-				if (!flag)
+				if (current.ID == this.ID)
 				{
 					switch (this.Type)
 					{
@@ -241,8 +240,7 @@ namespace R_AffinityEditor
 						while (enumerator.MoveNext())
 						{
 							TAffinity current = enumerator.Current;
-							bool flag = current.ID != this.ID;
-							if (!flag)
+							if (current.ID == this.ID)
 							{
 								using (System.Collections.Generic.List<TAffinity_NPC>.Enumerator enumerator2 = current.NPC.GetEnumerator())
 								{
@@ -286,8 +284,7 @@ namespace R_AffinityEditor
 						while (enumerator.MoveNext())
 						{
 							TAffinity current = enumerator.Current;
-							bool flag = current.ID != this.ID;
-							if (!flag)
+							if (current.ID == this.ID)
 							{
 								using (System.Collections.Generic.List<TAffinity_RewardItem>.Enumerator enumerator3 = current.Reward.GetEnumerator())
 								{
@@ -327,8 +324,7 @@ namespace R_AffinityEditor
 						while (enumerator.MoveNext())
 						{
 							TAffinity current = enumerator.Current;
-							bool flag = current.ID != this.ID;
-							if (!flag)
+							if (current.ID == this.ID)
 							{
 								using (System.Collections.Generic.List<TAffinity_Work>.Enumerator enumerator4 = current.Monster0.GetEnumerator())
 								{
@@ -373,8 +369,7 @@ namespace R_AffinityEditor
 						while (enumerator.MoveNext())
 						{
 							TAffinity current = enumerator.Current;
-							bool flag = current.ID != this.ID;
-							if (!flag)
+							if (current.ID == this.ID)
 							{
 								using (System.Collections.Generic.List<TAffinity_Work>.Enumerator enumerator5 = current.LItem.GetEnumerator())
 								{
@@ -411,8 +406,7 @@ namespace R_AffinityEditor
 						while (enumerator.MoveNext())
 						{
 							TAffinity current = enumerator.Current;
-							bool flag = current.ID != this.ID;
-							if (!flag)
+							if (current.ID == this.ID)
 							{
 								using (System.Collections.Generic.List<TAffinity_Work>.Enumerator enumerator6 = current.WorkQuest.GetEnumerator())
 								{

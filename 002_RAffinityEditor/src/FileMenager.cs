@@ -25,7 +25,6 @@ namespace R_AffinityEditor
 		/// </summary>
 		public static List<TAffinity> OpenFile(string name, string namestr)
 		{
-			List<TAffinity> result;
 			int startCount = FileMenager.LAffinity.Count;
 			int startCountSTR = FileMenager.LAffinitySTR.Count;
 
@@ -115,8 +114,7 @@ namespace R_AffinityEditor
 					// names-file failure is reported by OpenSTR and does not stop this.
 					FileMenager.OpenSTR(namestr);
 					FileMenager.SaveReg(name, namestr);
-					result = FileMenager.LAffinity;
-					return result;
+					return FileMenager.LAffinity;
 				}
 			}
 			catch (System.Exception)
@@ -125,8 +123,7 @@ namespace R_AffinityEditor
 				FileMenager.LAffinitySTR.RemoveRange(startCountSTR, FileMenager.LAffinitySTR.Count - startCountSTR);
 				MessageBox.Show("Impossible d'ouvrir le fichier fractions", "Error");
 			}
-			result = FileMenager.LAffinity;
-			return result;
+			return FileMenager.LAffinity;
 		}
 
 		private static void SaveReg(string a, string b)
